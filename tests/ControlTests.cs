@@ -17,7 +17,7 @@ namespace Stardom3Tools.Tests
         /// <summary>
         /// Hands each character to the control as the window system does for a typed key (WM_CHAR).
         /// </summary>
-        internal static void Type(Control control, string text)
+        private static void Type(Control control, string text)
         {
             foreach (char c in text)
             {
