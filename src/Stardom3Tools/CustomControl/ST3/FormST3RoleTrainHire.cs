@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using StardomsTrainer.TrainerHelper.ST3;
-using CustomControls = StardomsTrainer.CustomControls;
 
 namespace Stardom3Tools.CustomControl.ST3
 {
@@ -171,49 +170,49 @@ namespace Stardom3Tools.CustomControl.ST3
         {
             // An empty box is skipped because int.Parse("") throws. Clearing a box therefore
             // leaves the role's previous count unchanged.
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxChangpian.Text == string.Empty) return;
             _role.Hires.ChangpianCount = int.Parse(NumberBoxChangpian.Text);
         }
 
         private void NumberBoxXijv_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxXijv.Text == string.Empty) return;
             _role.Hires.XijvCount = int.Parse(NumberBoxXijv.Text);
         }
 
         private void NumberBoxMuhou_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxMuhou.Text == string.Empty) return;
             _role.Hires.MuhouCount = int.Parse(NumberBoxMuhou.Text);
         }
 
         private void NumberBoxMv_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxMv.Text == string.Empty) return;
             _role.Hires.MvCount = int.Parse(NumberBoxMv.Text);
         }
 
         private void NumberBoxJiemu_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxJiemu.Text == string.Empty) return;
             _role.Hires.ZhuliCount = int.Parse(NumberBoxJiemu.Text);
         }
 
         private void NumberBoxXiuchang_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxXiuchang.Text == string.Empty) return;
             _role.Hires.ZhuchiCount = int.Parse(NumberBoxXiuchang.Text);
         }
 
         private void NumberBoxBanwu_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxBanwu.Text == string.Empty) return;
             _role.Hires.BanwuCount = int.Parse(NumberBoxBanwu.Text);
         }
 
         private void NumberBoxGuanggao_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxGuanggao.Text == string.Empty) return;
             _role.Hires.MoteCount = int.Parse(NumberBoxGuanggao.Text);
         }
 
@@ -279,61 +278,61 @@ namespace Stardom3Tools.CustomControl.ST3
 
         private void NumberBoxYingan_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxYingan.Text == string.Empty) return;
             _role.Trains.YinGanCount = int.Parse(NumberBoxYingan.Text);
         }
 
         private void NumberBoxYueqi_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxYueqi.Text == string.Empty) return;
             _role.Trains.YueliCount = int.Parse(NumberBoxYueqi.Text);
         }
 
         private void NumberBoxShengyin_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxShengyin.Text == string.Empty) return;
             _role.Trains.ShengyinCount = int.Parse(NumberBoxShengyin.Text);
         }
 
         private void NumberBoxZhiti_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxZhiti.Text == string.Empty) return;
             _role.Trains.ZhitiCount = int.Parse(NumberBoxZhiti.Text);
         }
 
         private void NumberBoxShuohua_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxShuohua.Text == string.Empty) return;
             _role.Trains.ShuohuaCount = int.Parse(NumberBoxShuohua.Text);
         }
 
         private void NumberBoxSheying_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxSheying.Text == string.Empty) return;
             _role.Trains.SheyingCount = int.Parse(NumberBoxSheying.Text);
         }
 
         private void NumberBoxWutai_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxWutai.Text == string.Empty) return;
             _role.Trains.WutaiCount = int.Parse(NumberBoxWutai.Text);
         }
 
         private void NumberBoxYouyang_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxYouyang.Text == string.Empty) return;
             _role.Trains.YouyangCount = int.Parse(NumberBoxYouyang.Text);
         }
 
         private void NumberBoxJiyi_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxJiyi.Text == string.Empty) return;
             _role.Trains.JiyiCount = int.Parse(NumberBoxJiyi.Text);
         }
 
         private void NumberBoxZiyi_TextChanged(object sender, EventArgs e)
         {
-            if (_notInput || ((CustomControls.NumberBox)sender).Text == string.Empty) return;
+            if (_notInput || NumberBoxZiyi.Text == string.Empty) return;
             _role.Trains.ZiyiCount = int.Parse(NumberBoxZiyi.Text);
         }
 
