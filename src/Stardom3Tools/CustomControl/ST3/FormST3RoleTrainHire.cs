@@ -366,15 +366,14 @@ namespace Stardom3Tools.CustomControl.ST3
 
         private void ComboBoxHealth_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index;
             // Index 0 and "no selection" (-1) are never written back, so the role keeps its
             // current health until a real state (index 1 to 3) is chosen.
-            if (_notInput || (index = ComboBoxHealth.SelectedIndex) < 1)
+            if (_notInput || ComboBoxHealth.SelectedIndex < 1)
             {
                 return;
             }
             // Inverse of the mapping in Show: item 2 writes value 6.
-            _role.Health = (ST3RoleHealth)(index + 4);
+            _role.Health = (ST3RoleHealth)(ComboBoxHealth.SelectedIndex + 4);
         }
     }
 }
